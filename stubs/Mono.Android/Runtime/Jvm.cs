@@ -256,7 +256,7 @@ namespace JavaSide {
 			var peerType = registered != null && type.IsAssignableFrom (registered) ? (registered.IsAbstract ? InvokerOf (registered) : registered) : InvokerOf (type);
 			if (peerType == null)
 				throw new InvalidCastException ($"Unable to convert instance of type '{ClassOf (ObjectOf (handle)!).Name}' to type '{type}'.");
-			return Activator.CreateInstance (peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [handle, JniHandleOwnership.DoNotTransfer], null);
+			return Activator.CreateInstance (peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions, null, [handle, JniHandleOwnership.DoNotTransfer], null);
 		}
 
 		static Type? InvokerOf (Type type) => type.IsInterface
