@@ -23,7 +23,7 @@ namespace JavaSide {
 	public class JavaObject {
 	}
 
-	public sealed class JavaClass (string name, JavaClass? super, JavaClass[] interfaces, Type? type) {
+	sealed class JavaClass (string name, JavaClass? super, JavaClass[] interfaces, Type? type) {
 		public string Name => name;
 		public JavaClass? Super => super;
 		public Type? Type => type;
@@ -54,7 +54,7 @@ namespace JavaSide {
 		static Dictionary<string, Type> bound = [];
 		static int boundAssemblies;
 
-		public static IntPtr HandleOf (object? value)
+		internal static IntPtr HandleOf (object? value)
 		{
 			if (value == null)
 				return IntPtr.Zero;
@@ -76,7 +76,7 @@ namespace JavaSide {
 		public static IntPtr NewProxy (Func<string, object?[], object?> handler, params string[] interfaces) =>
 			HandleOf (new Proxy (new JavaClass ("$Proxy" + objects.Count, ForName ("java/lang/Object"), interfaces.Select (ForName).ToArray (), null), handler));
 
-		public static JavaClass ForName (string name)
+		internal static JavaClass ForName (string name)
 		{
 			if (classes.TryGetValue (name, out var cls))
 				return cls;
@@ -101,7 +101,7 @@ namespace JavaSide {
 			return classes [name] = new JavaClass (name, ForName (super.Name), interfaces.Select (r => ForName (r.Name)).ToArray (), null);
 		}
 
-		public static JavaClass ClassOf (object value) => value switch {
+		internal static JavaClass ClassOf (object value) => value switch {
 			Acw acw => AcwClass (acw.Type),
 			Proxy proxy => proxy.Class,
 			JavaClass => ForName ("java/lang/Class"),
