@@ -161,8 +161,7 @@ namespace Com.Dorvivex.Barcode
         static int n_GetParameter_I (IntPtr jnienv, IntPtr native__this, int p0)
         {
             global::Com.Dorvivex.Barcode.BarcodeDecoder __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Barcode.BarcodeDecoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            int __result = __this.GetParameter (p0);
-            return __result;
+            return __this.GetParameter (p0);
         }
 #pragma warning restore 0169
 
@@ -191,8 +190,7 @@ namespace Com.Dorvivex.Barcode
         {
             global::Com.Dorvivex.Barcode.BarcodeDecoder __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Barcode.BarcodeDecoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-            bool __result = __this.Open (p0);
-            return __result;
+            return __this.Open (p0);
         }
 #pragma warning restore 0169
 
@@ -260,8 +258,7 @@ namespace Com.Dorvivex.Barcode
         static bool n_SetParameter_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
         {
             global::Com.Dorvivex.Barcode.BarcodeDecoder __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Barcode.BarcodeDecoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            bool __result = __this.SetParameter (p0, p1);
-            return __result;
+            return __this.SetParameter (p0, p1);
         }
 #pragma warning restore 0169
 
@@ -310,8 +307,7 @@ namespace Com.Dorvivex.Barcode
         static bool n_StartScan (IntPtr jnienv, IntPtr native__this)
         {
             global::Com.Dorvivex.Barcode.BarcodeDecoder __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Barcode.BarcodeDecoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            bool __result = __this.StartScan ();
-            return __result;
+            return __this.StartScan ();
         }
 #pragma warning restore 0169
 
