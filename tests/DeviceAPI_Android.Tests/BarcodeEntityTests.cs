@@ -1,4 +1,5 @@
 using System.Text;
+using Com.Dorvivex.Barcode;
 using Com.Dorvivex.Deviceapi.Entity;
 
 // The stand-in handheld is one state: tests take turns on it.
@@ -21,13 +22,13 @@ public class BarcodeEntityTests {
 		var entity = new BarcodeEntity ();
 		entity.AimId = "]Q1";
 		entity.BarcodeData = "4006381333931";
-		entity.BarcodeName = "EAN13";
-		entity.BarcodeSymbology = 7;
+		entity.BarcodeName = BarcodeSymbolUtility.StrEan13;
+		entity.BarcodeSymbology = BarcodeSymbolUtility.IntEan13;
 		entity.DecodeTime = 15;
 		entity.ErrCode = -3;
-		entity.ResultCode = 1;
-		Assert.Equal (("]Q1", "4006381333931", "EAN13"), (entity.AimId, entity.BarcodeData, entity.BarcodeName));
-		Assert.Equal ((7, 15, -3, 1), (entity.BarcodeSymbology, entity.DecodeTime, entity.ErrCode, entity.ResultCode));
+		entity.ResultCode = BarcodeDecoder.DecodeSuccess;
+		Assert.Equal (("]Q1", "4006381333931", BarcodeSymbolUtility.StrEan13), (entity.AimId, entity.BarcodeData, entity.BarcodeName));
+		Assert.Equal ((BarcodeSymbolUtility.IntEan13, 15, -3, BarcodeDecoder.DecodeSuccess), (entity.BarcodeSymbology, entity.DecodeTime, entity.ErrCode, entity.ResultCode));
 		entity.BarcodeData = null!;
 		Assert.Null (entity.BarcodeData);
 	}
